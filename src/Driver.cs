@@ -54,7 +54,7 @@ namespace ajans_modiriyat
 
                 printpurchase.txtProfamily.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[2].Value);
 
-                printpurchase.txtsen.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[3].Value);
+                printpurchase.txtsen.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[4].Value);
 
                 printpurchase.txtProtell.Text =System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[6].Value);
 

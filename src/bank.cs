@@ -24,7 +24,7 @@ namespace ajans_modiriyat
                    string s = "BACKUP DATABASE [" + Application.StartupPath + "\\db_ajans.mdf] TO DISK = @path" +
                          "  WITH FORMAT, INIT,  NAME = N'accounting-Full Database Backup', SKIP, NOREWIND, NOUNLOAD,  STATS = 10";
                    this.Cursor = Cursors.WaitCursor;
-                   SqlConnection cn = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\db_ajans.mdf;Integrated Security=True;User Instance=True");
+                   SqlConnection cn = new SqlConnection(Properties.Settings.Default.db_ajansConnectionString);
                    SqlCommand cm = null;
                    if (cn.State != ConnectionState.Open) cn.Open();
                    cm = new SqlCommand(s, cn);
@@ -52,7 +52,7 @@ namespace ajans_modiriyat
                 if (FarsiMsgBox.FarsiMessage.ClickButton == FarsiMsgBox.ButtonClicked.OK)
                 {
 
-                    SqlConnection cn = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|DataDirectory|\\ajans.mdf;Integrated Security=True;User Instance=True");
+                    SqlConnection cn = new SqlConnection(Properties.Settings.Default.db_ajansConnectionString);
                     cn.Open();
                     if (openFileDialog1.ShowDialog() == DialogResult.OK)
                     {
@@ -97,8 +97,8 @@ namespace ajans_modiriyat
             }
             catch (Exception)
             {
-                FarsiMsgBox.FarsiMessage.ShowMessageBox("بانک اطلاعاتی با موفقیت بازگردانی شد.", "پیغام",
-                                                FarsiMsgBox.MsgType.E, FarsiMsgBox.MsgIcon.Information);
+                FarsiMsgBox.FarsiMessage.ShowMessageBox("بازگردانی بانک اطلاعاتی انجام نشد.", "خطا",
+                                                FarsiMsgBox.MsgType.E, FarsiMsgBox.MsgIcon.Warning);
                 return;
             }
         }

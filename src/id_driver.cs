@@ -5,8 +5,8 @@ using System.Data.SqlClient;
 namespace ajans_modiriyat
 {
     /// <summary>
-    /// Holds one driver's fields for the status update, and returns query results in the DataSet
-    /// shared through the base class.
+    /// Holds one driver's fields for the status update, the insert and the update, and returns
+    /// query results in the DataSet shared through the base class.
     /// </summary>
     class id_driver : connection
     {
@@ -102,6 +102,41 @@ namespace ajans_modiriyat
             // The driver matched is the one last set by SetDvrID. The filter does not check
             // dvr_delete.
             objcomm.Parameters.AddWithValue("@dvr_id", (object)dvr_id ?? DBNull.Value);
+            objconn.Open();
+            objcomm.ExecuteNonQuery();
+            objconn.Close();
+        }
+        public void InsertDriver()
+        {
+            SaveDriver("INSERT INTO driver (dvr_id, dvr_name, dvr_fname, dvr_birthday, dvr_marry, dvr_address, dvr_phone, dvr_mobile, dvr_car_class, dvr_car_plate, dvr_car_name, dvr_recruitdate, dvr_status, dvr_amount, dvr_delete, dvr_pic) VALUES (@dvr_id, @dvr_name, @dvr_fname, @dvr_birthday, @dvr_marry, @dvr_address, @dvr_phone, @dvr_mobile, @dvr_car_class, @dvr_car_plate, @dvr_car_name, @dvr_recruitdate, @dvr_status, @dvr_amount, @dvr_delete, @dvr_pic)");
+        }
+        public void UpdateDriver()
+        {
+            // The status, amount and deleted mark are left as they are.
+            SaveDriver("UPDATE driver SET dvr_name=@dvr_name, dvr_fname=@dvr_fname, dvr_birthday=@dvr_birthday, dvr_address=@dvr_address, dvr_phone=@dvr_phone, dvr_mobile=@dvr_mobile, dvr_car_class=@dvr_car_class, dvr_car_plate=@dvr_car_plate, dvr_car_name=@dvr_car_name, dvr_recruitdate=@dvr_recruitdate, dvr_pic=@dvr_pic WHERE dvr_id=@dvr_id");
+        }
+        private void SaveDriver(string commandText)
+        {
+            objcomm.Connection = objconn;
+            objcomm.CommandText = commandText;
+            objcomm.Parameters.Clear();
+            objcomm.Parameters.AddWithValue("@dvr_id", (object)dvr_id ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_name", (object)dvr_name ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_fname", (object)dvr_fname ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_birthday", (object)dvr_birthday ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_marry", (object)dvr_marry ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_address", (object)dvr_address ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_phone", (object)dvr_phone ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_mobile", (object)dvr_mobile ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_car_class", (object)dvr_car_class ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_car_plate", (object)dvr_car_plate ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_car_name", (object)dvr_car_name ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_recruitdate", (object)dvr_recruitdate ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_status", (object)dvr_status ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_amount", (object)dvr_amount ?? DBNull.Value);
+            objcomm.Parameters.AddWithValue("@dvr_delete", (object)dvr_delete ?? DBNull.Value);
+            // A driver with no photo keeps NULL; the type is given so that NULL is sent as binary.
+            objcomm.Parameters.Add("@dvr_pic", SqlDbType.Image).Value = dvr_pic == null ? (object)DBNull.Value : dvr_pic.ToArray();
             objconn.Open();
             objcomm.ExecuteNonQuery();
             objconn.Close();

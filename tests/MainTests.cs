@@ -1,0 +1,91 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using ajans_modiriyat;
+using Xunit;
+
+namespace tests
+{
+    [Collection("database")]
+    public class MainTests : IDisposable
+    {
+        public MainTests()
+        {
+            Database.Execute("DELETE FROM request");
+        }
+
+        public void Dispose()
+        {
+            Ui.CloseAll();
+        }
+
+        [Fact]
+        public void Start_opens_main_with_clock_menu_buttons_and_picture()
+        {
+            Ui.RunProgram(main =>
+            {
+                Assert.True(main.Visible);
+                Assert.True(Ui.Field<Control>(main, "userControl11").Visible);
+                Assert.Equal(6, Ui.Field<MenuStrip>(main, "menuStrip1").Items.Count);
+                Assert.Equal(9, Ui.Field<GroupBox>(main, "groupBox2").Controls.Count);
+                Assert.NotNull(Ui.Field<PictureBox>(main, "pictureBox1").Image);
+                // timer2 has ticked: now is shown in the Persian calendar.
+                Assert.StartsWith(new PersianCalendar().GetYear(DateTime.Now) + "/", Ui.Field<TextBox>(main, "txtnow").Text);
+                main.Close();
+            });
+        }
+
+        [Fact]
+        public void Exit_closes_main_shows_login_and_ends_the_program()
+        {
+            bool loginShown = false;
+            Ui.RunProgram(main =>
+            {
+                Ui.Field<Button>(main, "btn_exit").PerformClick();
+                loginShown = Ui.Open<login>() != null;
+            });
+            Assert.True(loginShown);
+            Assert.Null(Ui.Open<main>());
+        }
+
+        [Fact]
+        public void Each_button_and_menu_item_opens_its_window()
+        {
+            main main = new main();
+            main.Show();
+            Action<string, Type, string> opens = (control, window, title) =>
+            {
+                object item = Ui.Field<object>(main, control);
+                if (item is ToolStripMenuItem)
+                    ((ToolStripMenuItem)item).PerformClick();
+                else if (item is LinkLabel)
+                    Ui.Raise(main, "linkLabel3_LinkClicked", new LinkLabelLinkClickedEventArgs(null));
+                else
+                    ((Button)item).PerformClick();
+                Form last = Application.OpenForms[Application.OpenForms.Count - 1];
+                Assert.IsType(window, last);
+                Assert.Equal(title, last.Text);
+                Assert.Equal(RightToLeft.Yes, last.RightToLeft);
+                last.Close();
+            };
+            opens("btn_dvr", typeof(Driver), "");
+            opens("رانندهToolStripMenuItem", typeof(Driver), "");
+            opens("btn_area", typeof(area), "منطقه");
+            opens("منطقهToolStripMenuItem", typeof(area), "منطقه");
+            opens("btn_cus", typeof(customer), "مشترک");
+            opens("مشترکToolStripMenuItem", typeof(customer), "مشترک");
+            opens("glassButton2", typeof(form_request), "درخواست");
+            opens("درخواستToolStripMenuItem", typeof(form_request), "درخواست");
+            opens("glassButton1", typeof(form_present), "حضور");
+            opens("حضورToolStripMenuItem", typeof(form_present), "حضور");
+            opens("glassButton3", typeof(form_service), "سرویس");
+            opens("سرویسToolStripMenuItem", typeof(form_service), "سرویس");
+            opens("glassButton4", typeof(form_queue), "صف درخواست");
+            opens("linkLabel3", typeof(form_queue), "صف درخواست");
+            opens("glassButton5", typeof(form_account), "امور مالی");
+            opens("امورمالیToolStripMenuItem1", typeof(form_account), "امور مالی");
+            opens("کاربرToolStripMenuItem1", typeof(admin), "کاربر");
+            opens("بانکاطلاعاتیToolStripMenuItem", typeof(bank), "");
+        }
+    }
+}
