@@ -49,6 +49,36 @@ namespace tests
         }
 
         [Fact]
+        public void Countdown_counts_to_or_from_the_earliest_request()
+        {
+            Func<TimeSpan, string, bool> shows = (gap, wording) =>
+            {
+                main main = new main();
+                main.Show();
+                Ui.Raise(main, "timer2_Tick", EventArgs.Empty);
+                Ui.Raise(main, "timer1_Tick", EventArgs.Empty);
+                Assert.Equal(wording, Ui.Field<Label>(main, "label8").Text);
+                TimeSpan shown = new TimeSpan(int.Parse(Ui.Field<Label>(main, "lbldays").Text), int.Parse(Ui.Field<Label>(main, "lblhours").Text),
+                    int.Parse(Ui.Field<Label>(main, "lblminutes").Text), int.Parse(Ui.Field<Label>(main, "lblsecondes").Text));
+                main.Close();
+                // The request times were written a moment before timer2 read the clock.
+                return Math.Abs((shown - gap).TotalSeconds) <= 2;
+            };
+            DateTime now = DateTime.Now;
+            Database.Execute("INSERT INTO request (req_id, req_datetime) VALUES (1, @p0)", Persian(now.AddHours(3)));
+            Database.Execute("INSERT INTO request (req_id, req_datetime) VALUES (2, @p0)", Persian(now.AddDays(-1).AddHours(-2)));
+            Assert.True(shows(new TimeSpan(1, 2, 0, 0), "ثانیه گذشته از اولین درخواست"));
+            Database.Execute("DELETE FROM request WHERE req_id=2");
+            Assert.True(shows(new TimeSpan(0, 3, 0, 0), "ثانیه مانده به اولین درخواست"));
+        }
+
+        private static string Persian(DateTime time)
+        {
+            PersianCalendar calendar = new PersianCalendar();
+            return calendar.GetYear(time) + "/" + calendar.GetMonth(time).ToString("D2") + "/" + calendar.GetDayOfMonth(time).ToString("D2") + time.ToString(",HH:mm:ss");
+        }
+
+        [Fact]
         public void Each_button_and_menu_item_opens_its_window()
         {
             main main = new main();
