@@ -235,6 +235,7 @@ namespace ajans_modiriyat
             this.dgListDriver.Size = new System.Drawing.Size(393, 187);
             this.dgListDriver.TabIndex = 53;
             this.dgListDriver.TabStop = false;
+            this.dgListDriver.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgListDriver_CellFormatting);
             // 
             // dvridDataGridViewTextBoxColumn
             // 

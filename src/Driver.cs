@@ -84,6 +84,19 @@ namespace ajans_modiriyat
             this.Hide();
         }
 
+        /// <summary>
+        /// A driver without a photo has DBNull in dvr_pic, which Mono's image cell cannot format, so
+        /// it is shown as no image.
+        /// </summary>
+        private void dgListDriver_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value == DBNull.Value && dgListDriver.Columns[e.ColumnIndex] is DataGridViewImageColumn)
+            {
+                e.Value = null;
+                e.FormattingApplied = true;
+            }
+        }
+
         private void glassButton4_Click(object sender, EventArgs e)
         {
             this.Hide();

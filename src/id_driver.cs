@@ -136,7 +136,7 @@ namespace ajans_modiriyat
             objcomm.Parameters.AddWithValue("@dvr_amount", (object)dvr_amount ?? DBNull.Value);
             objcomm.Parameters.AddWithValue("@dvr_delete", (object)dvr_delete ?? DBNull.Value);
             // A driver with no photo keeps NULL; the type is given so that NULL is sent as binary.
-            objcomm.Parameters.Add("@dvr_pic", SqlDbType.Image).Value = dvr_pic == null ? (object)DBNull.Value : dvr_pic.ToArray();
+            objcomm.Parameters.Add("@dvr_pic", SqlDbType.VarBinary, -1).Value = dvr_pic == null ? (object)DBNull.Value : dvr_pic.ToArray();
             objconn.Open();
             objcomm.ExecuteNonQuery();
             objconn.Close();

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -14,7 +16,12 @@ namespace tests
         /// </summary>
         public static T Field<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
         }
 
         /// <summary>
@@ -55,8 +62,74 @@ namespace tests
                 throw failure;
         }
 
+        private static readonly Queue<Func<Form, bool>> steps = new Queue<Func<Form, bool>>();
+
+        /// <summary>
+        /// Acts on the next window that a modal call shows: each step, in turn, waits until it
+        /// finds a window it handles.
+        /// </summary>
+        private static void Then(Func<Form, bool> step)
+        {
+            steps.Enqueue(step);
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                if (steps.Count == 0)
+                {
+                    timer.Stop();
+                    return;
+                }
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    if (form.Visible && steps.Peek()(form))
+                    {
+                        steps.Dequeue();
+                        return;
+                    }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Answers the next message boxes, in turn, with the named buttons (btnOK, btnCancel,
+        /// btnYes, btnNo); the list gets the text of each box.
+        /// </summary>
+        public static List<string> Answer(params string[] buttons)
+        {
+            List<string> texts = new List<string>();
+            foreach (string button in buttons)
+                Then(form =>
+                {
+                    Control[] found = form.Controls.Find(button, true);
+                    if (found.Length == 0)
+                        return false;
+                    texts.Add(form.Controls.OfType<Label>().First().Text);
+                    ((Button)found[0]).PerformClick();
+                    return true;
+                });
+            return texts;
+        }
+
+        /// <summary>
+        /// Picks a file in the next file dialog, as typing its name and pressing its button would.
+        /// </summary>
+        public static void ChooseFile(string path)
+        {
+            Then(form =>
+            {
+                FieldInfo owner = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (owner == null)
+                    return false;
+                object dialog = owner.GetValue(form);
+                Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
+                Field<Button>(dialog, "openSaveButton").PerformClick();
+                return true;
+            });
+        }
+
         public static void CloseAll()
         {
+            steps.Clear();
             for (int i = Application.OpenForms.Count - 1; i >= 0; i--)
                 Application.OpenForms[i].Close();
         }
