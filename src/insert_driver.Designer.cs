@@ -63,6 +63,7 @@ namespace ajans_modiriyat
             this.txtProid.ReadOnly = true;
             this.txtProid.Size = new System.Drawing.Size(150, 21);
             this.txtProid.TabIndex = 0;
+            this.txtProid.TypeAllChar = false;
             this.txtProid.TypeNumricOnly = true;
             // 
             // txtid_edit
@@ -75,6 +76,7 @@ namespace ajans_modiriyat
             this.txtid_edit.ReadOnly = true;
             this.txtid_edit.Size = new System.Drawing.Size(150, 21);
             this.txtid_edit.TabIndex = 1;
+            this.txtid_edit.TypeAllChar = false;
             this.txtid_edit.TypeNumricOnly = true;
             // 
             // label2
@@ -129,6 +131,7 @@ namespace ajans_modiriyat
             this.txtsen.Name = "txtsen";
             this.txtsen.Size = new System.Drawing.Size(150, 21);
             this.txtsen.TabIndex = 4;
+            this.txtsen.TypeAllChar = false;
             this.txtsen.TypeNumricOnly = true;
             // 
             // label5
@@ -147,6 +150,7 @@ namespace ajans_modiriyat
             this.txtProtell.Name = "txtProtell";
             this.txtProtell.Size = new System.Drawing.Size(150, 21);
             this.txtProtell.TabIndex = 5;
+            this.txtProtell.TypeAllChar = false;
             this.txtProtell.TypeNumricOnly = true;
             // 
             // label6
@@ -165,6 +169,7 @@ namespace ajans_modiriyat
             this.txtPromobail.Name = "txtPromobail";
             this.txtPromobail.Size = new System.Drawing.Size(150, 21);
             this.txtPromobail.TabIndex = 6;
+            this.txtPromobail.TypeAllChar = false;
             this.txtPromobail.TypeNumricOnly = true;
             // 
             // label7
@@ -201,6 +206,7 @@ namespace ajans_modiriyat
             this.txtdvrrec.Name = "txtdvrrec";
             this.txtdvrrec.Size = new System.Drawing.Size(150, 21);
             this.txtdvrrec.TabIndex = 8;
+            this.txtdvrrec.TypeAllChar = false;
             this.txtdvrrec.TypeDateShamsi = true;
             // 
             // txtedit_rec
@@ -212,6 +218,7 @@ namespace ajans_modiriyat
             this.txtedit_rec.Name = "txtedit_rec";
             this.txtedit_rec.Size = new System.Drawing.Size(150, 21);
             this.txtedit_rec.TabIndex = 9;
+            this.txtedit_rec.TypeAllChar = false;
             this.txtedit_rec.TypeDateShamsi = true;
             // 
             // label9

@@ -43,8 +43,7 @@ namespace tests
         {
             Driver driver = new Driver();
             driver.Show();
-            Application.DoEvents();
-            return Ui.Field<DataGridView>(driver, "dgListDriver").Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells[0].Value)).ToArray();
+            return Ui.Codes(driver);
         }
 
         [Fact]

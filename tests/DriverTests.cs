@@ -38,8 +38,7 @@ namespace tests
 
         private string[] Codes()
         {
-            Application.DoEvents();
-            return Grid.Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells[0].Value)).ToArray();
+            return Ui.Codes(driver);
         }
 
         /// <summary>

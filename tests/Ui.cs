@@ -32,6 +32,15 @@ namespace tests
             form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { form, e });
         }
 
+        /// <summary>
+        /// The driver codes that the Driver window's list shows, top to bottom.
+        /// </summary>
+        public static string[] Codes(ajans_modiriyat.Driver driver)
+        {
+            Application.DoEvents();
+            return Field<DataGridView>(driver, "dgListDriver").Rows.Cast<DataGridViewRow>().Select(row => Convert.ToString(row.Cells[0].Value)).ToArray();
+        }
+
         public static T Open<T>() where T : Form
         {
             foreach (Form form in Application.OpenForms)
@@ -115,10 +124,17 @@ namespace tests
         /// </summary>
         public static void ChooseFile(string path)
         {
+            DateTime shown = DateTime.MaxValue;
             Then(form =>
             {
                 FieldInfo owner = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic);
                 if (owner == null)
+                    return false;
+                // Mono's dialog hangs when it closes while it still draws the folder's thumbnails,
+                // so the pick waits a second, as a user would.
+                if (shown == DateTime.MaxValue)
+                    shown = DateTime.Now;
+                if (DateTime.Now - shown < TimeSpan.FromSeconds(1))
                     return false;
                 object dialog = owner.GetValue(form);
                 Field<ComboBox>(dialog, "fileNameComboBox").Text = path;
