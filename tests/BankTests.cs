@@ -18,9 +18,6 @@ namespace tests
         {
             Directory.CreateDirectory(folder);
             Database.Execute("DELETE FROM driver");
-            // The user looks for the files in this folder.
-            Ui.Field<SaveFileDialog>(bank, "saveFileDialog1").InitialDirectory = folder;
-            Ui.Field<OpenFileDialog>(bank, "openFileDialog1").InitialDirectory = folder;
             bank.Show();
         }
 

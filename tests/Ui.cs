@@ -124,6 +124,9 @@ namespace tests
         /// </summary>
         public static void ChooseFile(string path)
         {
+            // Mono's dialog falls back to the desktop folder, and stops on a message of its own
+            // where a new machine has none.
+            System.IO.Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             DateTime shown = DateTime.MaxValue;
             Then(form =>
             {
