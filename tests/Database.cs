@@ -54,6 +54,10 @@ namespace tests
         public void Dispose()
         {
             server.Kill();
+            // Mono can crash when it finalizes the windows' images while the test host shuts
+            // down; finalizing them now, while the test host runs, avoids that.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 
