@@ -52,7 +52,8 @@ namespace ajans_modiriyat
         private GroupBox groupBox2;
         private ToolStripMenuItem بانکاطلاعاتیToolStripMenuItem;
         /// <summary>
-        /// Supplies the Persian year, month and day for txtnow.
+        /// Supplies the Persian year, month and day for txtnow, and turns them back into a date for
+        /// timer1.
         /// </summary>
         private PersianCalendar PersianDateTime = new PersianCalendar();
         private IContainer components = null;
@@ -142,24 +143,34 @@ namespace ajans_modiriyat
                 {
                     // Each label takes one part of the same difference. For example, from
                     // 1392/05/10,08:00:00 to 1392/05/11,09:30:15 the labels read 1, 1, 30 and 15.
-                    this.lbldays.Text = (Convert.ToDateTime(this.txtqueue.Text) - Convert.ToDateTime(this.txtnow.Text)).Days.ToString();
-                    this.lblhours.Text = (Convert.ToDateTime(this.txtqueue.Text) - Convert.ToDateTime(this.txtnow.Text)).Hours.ToString();
-                    this.lblminutes.Text = (Convert.ToDateTime(this.txtqueue.Text) - Convert.ToDateTime(this.txtnow.Text)).Minutes.ToString();
-                    this.lblsecondes.Text = (Convert.ToDateTime(this.txtqueue.Text) - Convert.ToDateTime(this.txtnow.Text)).Seconds.ToString();
+                    this.lbldays.Text = (this.PersianToDateTime(this.txtqueue.Text) - this.PersianToDateTime(this.txtnow.Text)).Days.ToString();
+                    this.lblhours.Text = (this.PersianToDateTime(this.txtqueue.Text) - this.PersianToDateTime(this.txtnow.Text)).Hours.ToString();
+                    this.lblminutes.Text = (this.PersianToDateTime(this.txtqueue.Text) - this.PersianToDateTime(this.txtnow.Text)).Minutes.ToString();
+                    this.lblsecondes.Text = (this.PersianToDateTime(this.txtqueue.Text) - this.PersianToDateTime(this.txtnow.Text)).Seconds.ToString();
                     this.label8.Text = "ثانیه مانده به اولین درخواست";
                 }
                 else
                 {
-                    this.lbldays.Text = (Convert.ToDateTime(this.txtnow.Text) - Convert.ToDateTime(this.txtqueue.Text)).Days.ToString();
-                    this.lblhours.Text = (Convert.ToDateTime(this.txtnow.Text) - Convert.ToDateTime(this.txtqueue.Text)).Hours.ToString();
-                    this.lblminutes.Text = (Convert.ToDateTime(this.txtnow.Text) - Convert.ToDateTime(this.txtqueue.Text)).Minutes.ToString();
-                    this.lblsecondes.Text = (Convert.ToDateTime(this.txtnow.Text) - Convert.ToDateTime(this.txtqueue.Text)).Seconds.ToString();
+                    this.lbldays.Text = (this.PersianToDateTime(this.txtnow.Text) - this.PersianToDateTime(this.txtqueue.Text)).Days.ToString();
+                    this.lblhours.Text = (this.PersianToDateTime(this.txtnow.Text) - this.PersianToDateTime(this.txtqueue.Text)).Hours.ToString();
+                    this.lblminutes.Text = (this.PersianToDateTime(this.txtnow.Text) - this.PersianToDateTime(this.txtqueue.Text)).Minutes.ToString();
+                    this.lblsecondes.Text = (this.PersianToDateTime(this.txtnow.Text) - this.PersianToDateTime(this.txtqueue.Text)).Seconds.ToString();
                     this.label8.Text = "ثانیه گذشته از اولین درخواست";
                 }
             }
             catch (Exception)
             {
             }
+        }
+
+        /// <summary>
+        /// Reads the "year/month/day,hour:minute:second" text that timer2 writes, in the Persian
+        /// calendar.
+        /// </summary>
+        private DateTime PersianToDateTime(string text)
+        {
+            string[] part = text.Split('/', ',', ':');
+            return this.PersianDateTime.ToDateTime(int.Parse(part[0]), int.Parse(part[1]), int.Parse(part[2]), int.Parse(part[3]), int.Parse(part[4]), int.Parse(part[5]), 0);
         }
 
         private void btn_exit_Click(object sender, EventArgs e)

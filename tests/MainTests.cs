@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using ajans_modiriyat;
 using Xunit;
@@ -70,6 +71,14 @@ namespace tests
             Assert.True(shows(new TimeSpan(1, 2, 0, 0), "ثانیه گذشته از اولین درخواست"));
             Database.Execute("DELETE FROM request WHERE req_id=2");
             Assert.True(shows(new TimeSpan(0, 3, 0, 0), "ثانیه مانده به اولین درخواست"));
+            // Shahrivar has 31 days, so from its last evening to the next morning is 12 hours.
+            Database.Execute("UPDATE request SET req_datetime='1405/07/01,08:00:00'");
+            main later = new main();
+            later.Show();
+            Ui.Field<TextBox>(later, "txtnow").Text = "1405/06/31,20:00:00";
+            Ui.Raise(later, "timer1_Tick", EventArgs.Empty);
+            Assert.Equal(new[] { "0", "12", "0", "0" }, new[] { "lbldays", "lblhours", "lblminutes", "lblsecondes" }.Select(label => Ui.Field<Label>(later, label).Text));
+            later.Close();
         }
 
         private static string Persian(DateTime time)
