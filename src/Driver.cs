@@ -41,6 +41,8 @@ namespace ajans_modiriyat
 
         private void btn_edit_Click(object sender, EventArgs e)
         {
+            // A search that finds no driver leaves no row to edit.
+            if (dgListDriver.SelectedRows.Count == 0) return;
              insert_driver printpurchase = new insert_driver();
             printpurchase.checkBox1.Checked = true;
             printpurchase.txtProid.Visible = false;
@@ -111,8 +113,11 @@ namespace ajans_modiriyat
 
             else if (comboBox1.Text == "کد راننده")
             {
-                // The driver code must parse as a 16-bit integer.
-                driverTableAdapter.FillByid(dataSet1.Driver, System.Convert.ToInt16(txtsearch.Text));
+                // A code that is not a 16-bit integer matches no driver.
+                if (short.TryParse(txtsearch.Text, out short code))
+                    driverTableAdapter.FillByid(dataSet1.Driver, code);
+                else
+                    dataSet1.Driver.Clear();
             }
             else if (comboBox1.Text == "نام ماشین")
             {
@@ -137,7 +142,8 @@ namespace ajans_modiriyat
             txtdvrstatus.DataBindings.Clear();
             txtdvrstatus.Text = "";
             txtdvrstatus.DataBindings.Add("text", this.objdv, "وضعیت");
-            if (txtsearch.Text == "")
+            // A code that no driver has binds no status, as an empty box does.
+            if (txtsearch.Text == "" || txtdvrstatus.Text == "")
             {
                 FarsiMessage.ShowMessageBox("لطفا کد راننده را وارد نمایید.", "هشدار", MsgButton.OK, MsgIcon.Warning);
                 txtsearch.Focus();
@@ -168,7 +174,7 @@ namespace ajans_modiriyat
 
         private void btn_print_Click(object sender, EventArgs e)
         {
-            if (txtsearch.Text == "")
+            if (txtsearch.Text == "" || !short.TryParse(txtsearch.Text, out short code))
             {
                 FarsiMessage.ShowMessageBox("لطفا کد راننده را وارد نمایید.", "هشدار", MsgButton.OK, MsgIcon.Warning);
                 txtsearch.Focus();
@@ -176,7 +182,7 @@ namespace ajans_modiriyat
             else
             {
               // Narrows dataSet1 to one driver, since the card report reads from dataSet1.
-              driverTableAdapter.FillByid(dataSet1.Driver,short.Parse(txtsearch.Text));
+              driverTableAdapter.FillByid(dataSet1.Driver,code);
 
                 stiReport1.SetReportSource(txtsearch.Text);
                 stiReport1.Show();

@@ -131,6 +131,10 @@ namespace tests
             Assert.Equal("پراید", Grid.Rows[0].Cells[11].Value);
             Assert.Equal("سمند", Grid.Rows[1].Cells[11].Value);
             Assert.Equal("1360", Grid.Rows[1].Cells[4].Value);
+            // A search that finds nobody leaves no row to edit.
+            Search("کد راننده", "9");
+            Click("btn_edit");
+            Assert.Null(Ui.Open<insert_driver>());
         }
 
         [Fact]
@@ -150,6 +154,8 @@ namespace tests
             Assert.Equal(new[] { "1", "3" }, Codes());
             Search("کلاس ماشین", "");
             Assert.Equal(new[] { "1", "2", "3" }, Codes());
+            Search("کد راننده", "a");
+            Assert.Empty(Codes());
         }
 
         [Fact]
@@ -158,6 +164,9 @@ namespace tests
             Add(1, "احمدی", "پراید", "A", "0");
             Add(2, "رضایی", "پژو", "B", "1");
             driver.Show();
+            Assert.Equal("لطفا کد راننده را وارد نمایید.", Click("glassButton3", "btnOK").Single());
+            // A code that no driver has.
+            Search("کد راننده", "9");
             Assert.Equal("لطفا کد راننده را وارد نمایید.", Click("glassButton3", "btnOK").Single());
             Search("کد راننده", "2");
             Assert.Equal("این راننده در حال انجام دادن سرویس است و قادر به حذف شدن نمی باشد.", Click("glassButton3", "btnOK").Single());
@@ -177,6 +186,8 @@ namespace tests
             Add(1, "احمدی", "پراید", "A", "0");
             Add(2, "رضایی", "پژو", "B", "0");
             driver.Show();
+            Assert.Equal("لطفا کد راننده را وارد نمایید.", Click("btn_print", "btnOK").Single());
+            Search("نام خانوادگی", "رضایی");
             Assert.Equal("لطفا کد راننده را وارد نمایید.", Click("btn_print", "btnOK").Single());
             Search("کد راننده", "2");
             Click("btn_print");
