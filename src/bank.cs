@@ -26,12 +26,22 @@ namespace ajans_modiriyat
                    this.Cursor = Cursors.WaitCursor;
                    SqlConnection cn = new SqlConnection(Properties.Settings.Default.db_ajansConnectionString);
                    SqlCommand cm = null;
-                   if (cn.State != ConnectionState.Open) cn.Open();
-                   cm = new SqlCommand(s, cn);
-                   // The target path goes in as a parameter, so quotes or brackets in the chosen
-                   // file name do not change the statement text.
-                   cm.Parameters.AddWithValue("@path", saveFileDialog1.FileName);
-                   cm.ExecuteNonQuery();
+                   try
+                   {
+                       if (cn.State != ConnectionState.Open) cn.Open();
+                       cm = new SqlCommand(s, cn);
+                       // The target path goes in as a parameter, so quotes or brackets in the chosen
+                       // file name do not change the statement text.
+                       cm.Parameters.AddWithValue("@path", saveFileDialog1.FileName);
+                       cm.ExecuteNonQuery();
+                   }
+                   catch (Exception)
+                   {
+                       this.Cursor = Cursors.Default;
+                       cn.Close();
+                       FarsiMsgBox.FarsiMessage.ShowMessageBox("فایل پشتیبان ذخیره نشد.", "خطا", FarsiMsgBox.MsgType.E, FarsiMsgBox.MsgIcon.Warning);
+                       return;
+                   }
                    this.Cursor = Cursors.Default;
                    cn.Close();
                    FarsiMsgBox.FarsiMessage.ShowMessageBox("فایل پشتیبان ذخیره شد.", "پیغام", FarsiMsgBox.MsgType.E, FarsiMsgBox.MsgIcon.Information);
@@ -43,6 +53,7 @@ namespace ajans_modiriyat
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
+            SqlConnection cn = null;
             try
             {
                 FarsiMsgBox.FarsiMessage.ShowMessageBox("دقت کنید که با این کار اطلاعات نسخه پشتیبان جایگزین اطلاعات فعلی میشود. آیا ادامه میدهید؟", "هشدار",
@@ -52,7 +63,7 @@ namespace ajans_modiriyat
                 if (FarsiMsgBox.FarsiMessage.ClickButton == FarsiMsgBox.ButtonClicked.OK)
                 {
 
-                    SqlConnection cn = new SqlConnection(Properties.Settings.Default.db_ajansConnectionString);
+                    cn = new SqlConnection(Properties.Settings.Default.db_ajansConnectionString);
                     cn.Open();
                     if (openFileDialog1.ShowDialog() == DialogResult.OK)
                     {
@@ -100,6 +111,10 @@ namespace ajans_modiriyat
                 FarsiMsgBox.FarsiMessage.ShowMessageBox("بازگردانی بانک اطلاعاتی انجام نشد.", "خطا",
                                                 FarsiMsgBox.MsgType.E, FarsiMsgBox.MsgIcon.Warning);
                 return;
+            }
+            finally
+            {
+                if (cn != null) cn.Close();
             }
         }
 

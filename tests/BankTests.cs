@@ -36,6 +36,14 @@ namespace tests
             return shown.Single();
         }
 
+        private string Backup(string file)
+        {
+            Ui.ChooseFile(file);
+            List<string> shown = Ui.Answer("btnOK");
+            Ui.Field<Button>(bank, "btn_insert").PerformClick();
+            return shown.Single();
+        }
+
         private static string[] Listed()
         {
             Driver driver = new Driver();
@@ -49,11 +57,11 @@ namespace tests
             for (short code = 1; code <= 2; code++)
                 Database.Execute("INSERT INTO driver (dvr_id, dvr_name, dvr_status, dvr_delete) VALUES (@p0, @p1, '0', 0)", code, "راننده " + code);
             string backup = Path.Combine(folder, "ajans.bak");
-            Ui.ChooseFile(backup);
-            List<string> shown = Ui.Answer("btnOK");
-            Ui.Field<Button>(bank, "btn_insert").PerformClick();
-            Assert.Equal("فایل پشتیبان ذخیره شد.", shown.Single());
+            Assert.Equal("فایل پشتیبان ذخیره شد.", Backup(backup));
             Assert.True(File.Exists(backup));
+            // A folder that cannot be written to.
+            Assert.Equal("فایل پشتیبان ذخیره نشد.", Backup("/proc/ajans.bak"));
+            Assert.Equal(Cursors.Default, bank.Cursor);
             Database.Execute("DELETE FROM driver WHERE dvr_id=2");
             Assert.Equal(new[] { "1" }, Listed());
             Assert.Equal("بانک اطلاعاتی با موفقیت بازگردانی شد.", Restore(backup));
