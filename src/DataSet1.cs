@@ -76,9 +76,14 @@ namespace ajans_modiriyat.DataSet1TableAdapters
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@dvr_id", dvr_id);
             objconn.Open();
-            int rows = objcomm.ExecuteNonQuery();
-            objconn.Close();
-            return rows;
+            try
+            {
+                return objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
 
         private int FillBy(DataTable dataTable, string filter, string name, object value)

@@ -50,9 +50,9 @@ namespace ajans_modiriyat
         public void setdvrpic(System.IO.MemoryStream dvrpic) { dvr_pic = dvrpic; }
         public DataSet MaxDvrID()
         {
-            // The same DataSet is cleared and refilled on every call, so a DataSet returned
+            // The same DataSet is reset and refilled on every call, so a DataSet returned
             // earlier is emptied by the next query.
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // MAX over an empty table yields one row whose MAX column is DBNull, so callers must
@@ -60,13 +60,19 @@ namespace ajans_modiriyat
             objda.SelectCommand.CommandText = "SELECT MAX(dvr_id) as [MAX] FROM driver";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectDriver()
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Only rows with dvr_delete=0 are listed. The column aliases are display headers, and
@@ -74,13 +80,19 @@ namespace ajans_modiriyat
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_birthday as [تاریخ تولد],dvr_address as [آدرس],dvr_phone as [تلفن],dvr_mobile as [موبایل],dvr_car as [نام ماشین],dvr_car_class as [کلاس ماشین],car_id as [کد ماشین],dvr_recruitdate as [تاریخ استخدام] FROM driver where dvr_delete=0";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public DataSet SelectDriverID(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             // A new command is built on each call, so its parameter list starts empty.
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
@@ -88,8 +100,14 @@ namespace ajans_modiriyat
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", (object)dvrID ?? DBNull.Value);
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
         public void UpdateDriverStatus()
@@ -103,8 +121,14 @@ namespace ajans_modiriyat
             // dvr_delete.
             objcomm.Parameters.AddWithValue("@dvr_id", (object)dvr_id ?? DBNull.Value);
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public void InsertDriver()
         {
@@ -138,12 +162,18 @@ namespace ajans_modiriyat
             // A driver with no photo keeps NULL; the type is given so that NULL is sent as binary.
             objcomm.Parameters.Add("@dvr_pic", SqlDbType.VarBinary, -1).Value = dvr_pic == null ? (object)DBNull.Value : dvr_pic.ToArray();
             objconn.Open();
-            objcomm.ExecuteNonQuery();
-            objconn.Close();
+            try
+            {
+                objcomm.ExecuteNonQuery();
+            }
+            finally
+            {
+                objconn.Close();
+            }
         }
         public DataSet SelectDriver(string dvrID)
         {
-            objds.Clear();
+            objds.Reset();
             objda.SelectCommand = new SqlCommand();
             objda.SelectCommand.Connection = objconn;
             // Same filter as SelectDriverID, but with personal details instead of status.
@@ -151,8 +181,14 @@ namespace ajans_modiriyat
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", (object)dvrID ?? DBNull.Value);
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "driver");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "driver");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
     }

@@ -18,8 +18,14 @@ namespace ajans_modiriyat
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", (object)dvrID ?? DBNull.Value);
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "present");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "present");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
     }

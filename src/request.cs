@@ -18,8 +18,14 @@ namespace ajans_modiriyat
             objda.SelectCommand.CommandText = "SELECT req_id, req_datetime FROM request ORDER BY req_datetime";
             objda.SelectCommand.CommandType = CommandType.Text;
             objconn.Open();
-            objda.Fill(objds, "request");
-            objconn.Close();
+            try
+            {
+                objda.Fill(objds, "request");
+            }
+            finally
+            {
+                objconn.Close();
+            }
             return objds;
         }
     }
