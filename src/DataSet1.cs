@@ -75,15 +75,7 @@ namespace ajans_modiriyat.DataSet1TableAdapters
             objcomm.CommandText = "UPDATE driver SET dvr_delete=1 WHERE dvr_id=@dvr_id";
             objcomm.Parameters.Clear();
             objcomm.Parameters.AddWithValue("@dvr_id", dvr_id);
-            objconn.Open();
-            try
-            {
-                return objcomm.ExecuteNonQuery();
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            return WhileOpen(() => objcomm.ExecuteNonQuery());
         }
 
         private int FillBy(DataTable dataTable, string filter, string name, object value)

@@ -1,3 +1,4 @@
+using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using System.Data;
@@ -14,5 +15,21 @@ namespace ajans_modiriyat
         protected SqlCommand objcomm = new SqlCommand();
         protected SqlDataAdapter objda = new SqlDataAdapter();
         protected DataSet objds = new DataSet();
+
+        /// <summary>
+        /// Opens the connection for one statement and closes it again, also when the statement fails.
+        /// </summary>
+        protected int WhileOpen(Func<int> statement)
+        {
+            objconn.Open();
+            try
+            {
+                return statement();
+            }
+            finally
+            {
+                objconn.Close();
+            }
+        }
     }
 }

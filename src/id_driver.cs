@@ -59,15 +59,7 @@ namespace ajans_modiriyat
             // check for it.
             objda.SelectCommand.CommandText = "SELECT MAX(dvr_id) as [MAX] FROM driver";
             objda.SelectCommand.CommandType = CommandType.Text;
-            objconn.Open();
-            try
-            {
-                objda.Fill(objds, "driver");
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objda.Fill(objds, "driver"));
             return objds;
         }
         public DataSet SelectDriver()
@@ -79,15 +71,7 @@ namespace ajans_modiriyat
             // callers must read columns by these alias names.
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_birthday as [تاریخ تولد],dvr_address as [آدرس],dvr_phone as [تلفن],dvr_mobile as [موبایل],dvr_car as [نام ماشین],dvr_car_class as [کلاس ماشین],car_id as [کد ماشین],dvr_recruitdate as [تاریخ استخدام] FROM driver where dvr_delete=0";
             objda.SelectCommand.CommandType = CommandType.Text;
-            objconn.Open();
-            try
-            {
-                objda.Fill(objds, "driver");
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objda.Fill(objds, "driver"));
             return objds;
         }
         public DataSet SelectDriverID(string dvrID)
@@ -99,15 +83,7 @@ namespace ajans_modiriyat
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_car_plate as [پلاک ماشین],dvr_car_class as [کلاس ماشین],dvr_car_name as [نام ماشین],dvr_status as [وضعیت] FROM driver WHERE dvr_id=@dvr_id and dvr_delete=0";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", (object)dvrID ?? DBNull.Value);
             objda.SelectCommand.CommandType = CommandType.Text;
-            objconn.Open();
-            try
-            {
-                objda.Fill(objds, "driver");
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objda.Fill(objds, "driver"));
             return objds;
         }
         public void UpdateDriverStatus()
@@ -120,15 +96,7 @@ namespace ajans_modiriyat
             // The driver matched is the one last set by SetDvrID. The filter does not check
             // dvr_delete.
             objcomm.Parameters.AddWithValue("@dvr_id", (object)dvr_id ?? DBNull.Value);
-            objconn.Open();
-            try
-            {
-                objcomm.ExecuteNonQuery();
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objcomm.ExecuteNonQuery());
         }
         public void InsertDriver()
         {
@@ -161,15 +129,7 @@ namespace ajans_modiriyat
             objcomm.Parameters.AddWithValue("@dvr_delete", (object)dvr_delete ?? DBNull.Value);
             // A driver with no photo keeps NULL; the type is given so that NULL is sent as binary.
             objcomm.Parameters.Add("@dvr_pic", SqlDbType.VarBinary, -1).Value = dvr_pic == null ? (object)DBNull.Value : dvr_pic.ToArray();
-            objconn.Open();
-            try
-            {
-                objcomm.ExecuteNonQuery();
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objcomm.ExecuteNonQuery());
         }
         public DataSet SelectDriver(string dvrID)
         {
@@ -180,15 +140,7 @@ namespace ajans_modiriyat
             objda.SelectCommand.CommandText = "SELECT dvr_id as [کد راننده] , dvr_name + ' ' + dvr_fname as [نام و نام خانوادگی], dvr_birthday as [تاریخ تولد],dvr_address as [آدرس],dvr_phone as [تلفن],dvr_mobile as [موبایل],dvr_car_plate as [پلاک ماشین],dvr_car_class as [کلاس ماشین],dvr_car_name as [نام ماشین],dvr_recruitdate as [تاریخ استخدام] FROM driver WHERE dvr_id=@dvr_id and dvr_delete=0";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", (object)dvrID ?? DBNull.Value);
             objda.SelectCommand.CommandType = CommandType.Text;
-            objconn.Open();
-            try
-            {
-                objda.Fill(objds, "driver");
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objda.Fill(objds, "driver"));
             return objds;
         }
     }

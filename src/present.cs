@@ -17,15 +17,7 @@ namespace ajans_modiriyat
             objda.SelectCommand.CommandText = "SELECT dvr_status as [وضعیت] FROM driver WHERE dvr_id=@dvr_id";
             objda.SelectCommand.Parameters.AddWithValue("@dvr_id", (object)dvrID ?? DBNull.Value);
             objda.SelectCommand.CommandType = CommandType.Text;
-            objconn.Open();
-            try
-            {
-                objda.Fill(objds, "present");
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objda.Fill(objds, "present"));
             return objds;
         }
     }

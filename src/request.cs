@@ -17,15 +17,7 @@ namespace ajans_modiriyat
             // the time order and the first row is the earliest request.
             objda.SelectCommand.CommandText = "SELECT req_id, req_datetime FROM request ORDER BY req_datetime";
             objda.SelectCommand.CommandType = CommandType.Text;
-            objconn.Open();
-            try
-            {
-                objda.Fill(objds, "request");
-            }
-            finally
-            {
-                objconn.Close();
-            }
+            WhileOpen(() => objda.Fill(objds, "request"));
             return objds;
         }
     }
