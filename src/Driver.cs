@@ -174,7 +174,7 @@ namespace ajans_modiriyat
 
         private void btn_print_Click(object sender, EventArgs e)
         {
-            if (txtsearch.Text == "" || !short.TryParse(txtsearch.Text, out short code))
+            if (!short.TryParse(txtsearch.Text, out short code))
             {
                 FarsiMessage.ShowMessageBox("لطفا کد راننده را وارد نمایید.", "هشدار", MsgButton.OK, MsgIcon.Warning);
                 txtsearch.Focus();
