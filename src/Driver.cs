@@ -43,46 +43,46 @@ namespace ajans_modiriyat
         {
             // A search that finds no driver leaves no row to edit.
             if (dgListDriver.SelectedRows.Count == 0) return;
-             insert_driver printpurchase = new insert_driver();
-            printpurchase.checkBox1.Checked = true;
-            printpurchase.txtProid.Visible = false;
-            printpurchase.btn_insert.Visible = false;            
-            printpurchase.txtdvrrec.Visible = false;
+             insert_driver frm_edit = new insert_driver();
+            frm_edit.checkBox1.Checked = true;
+            frm_edit.txtProid.Visible = false;
+            frm_edit.btn_insert.Visible = false;            
+            frm_edit.txtdvrrec.Visible = false;
               
                // Cell indexes follow the grid's column order (0 code, 1 name, 2 surname, 11 car
                // name, 12 plate, 14 photo); reordering designer columns shifts these.
-               printpurchase.txtid_edit.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[0].Value);
-                printpurchase.txtProName.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[1].Value);
+               frm_edit.txtid_edit.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[0].Value);
+                frm_edit.txtProName.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[1].Value);
 
-                printpurchase.txtProfamily.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[2].Value);
+                frm_edit.txtProfamily.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[2].Value);
 
-                printpurchase.txtsen.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[4].Value);
+                frm_edit.txtsen.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[4].Value);
 
-                printpurchase.txtProtell.Text =System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[6].Value);
+                frm_edit.txtProtell.Text =System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[6].Value);
 
-                printpurchase.txtPromobail.Text =System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[7].Value);
+                frm_edit.txtPromobail.Text =System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[7].Value);
 
-                printpurchase.txtProaddress.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[5].Value);
-                printpurchase.txtedit_rec.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[9].Value);
+                frm_edit.txtProaddress.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[5].Value);
+                frm_edit.txtedit_rec.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[9].Value);
 
-                printpurchase.cmbclass_car.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[10].Value);
+                frm_edit.cmbclass_car.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[10].Value);
 
-                printpurchase.txtProplate_car.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[12].Value);
+                frm_edit.txtProplate_car.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[12].Value);
 
-                printpurchase.txtProname_car.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[11].Value);
+                frm_edit.txtProname_car.Text = System.Convert.ToString(this.dgListDriver.SelectedRows[0].Cells[11].Value);
             try
             {
                 // A driver with no stored photo fails the cast; the catch lets the edit form open
                 // without an image.
                 byte[] image = (byte[])dgListDriver.SelectedRows[0].Cells[14].Value;
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(image);
-                 printpurchase.pictureBox1.Image = Image.FromStream(ms);
+                 frm_edit.pictureBox1.Image = Image.FromStream(ms);
             }
             catch (Exception)
             {
                
             }
-            printpurchase.Show();
+            frm_edit.Show();
             this.Hide();
         }
 
@@ -135,10 +135,10 @@ namespace ajans_modiriyat
         private DataView objdv;
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            present car = new present();
+            present present = new present();
             // The delete check reads the first row's "وضعیت" column through this binding; clearing
             // the old binding first allows a fresh view on every click.
-            objdv = new DataView(car.SelectDriverPresent(txtsearch.Text).Tables["present"]);
+            objdv = new DataView(present.SelectDriverPresent(txtsearch.Text).Tables["present"]);
             txtdvrstatus.DataBindings.Clear();
             txtdvrstatus.Text = "";
             txtdvrstatus.DataBindings.Add("text", this.objdv, "وضعیت");
