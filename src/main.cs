@@ -55,7 +55,7 @@ namespace ajans_modiriyat
         /// Supplies the Persian year, month and day for txtnow, and turns them back into a date for
         /// timer1.
         /// </summary>
-        private PersianCalendar PersianDateTime = new PersianCalendar();
+        private PersianCalendar persianCalendar = new PersianCalendar();
         private IContainer components = null;
 
         public main()
@@ -170,7 +170,7 @@ namespace ajans_modiriyat
         private DateTime PersianToDateTime(string text)
         {
             string[] part = text.Split('/', ',', ':');
-            return this.PersianDateTime.ToDateTime(int.Parse(part[0]), int.Parse(part[1]), int.Parse(part[2]), int.Parse(part[3]), int.Parse(part[4]), int.Parse(part[5]), 0);
+            return this.persianCalendar.ToDateTime(int.Parse(part[0]), int.Parse(part[1]), int.Parse(part[2]), int.Parse(part[3]), int.Parse(part[4]), int.Parse(part[5]), 0);
         }
 
         private void btn_exit_Click(object sender, EventArgs e)
@@ -194,7 +194,7 @@ namespace ajans_modiriyat
             // Month, day and each time part are padded to two digits, which keeps the width fixed
             // for the text comparison in timer1_Tick. For example, 1392/5/3 at 8:04:09 becomes
             // "1392/05/03,08:04:09".
-            this.txtnow.Text = this.PersianDateTime.GetYear(time) + "/" + this.PersianDateTime.GetMonth(time).ToString("D2") + "/" + this.PersianDateTime.GetDayOfMonth(time).ToString("D2") + "," + time.Hour.ToString("D2") + ":" + time.Minute.ToString("D2") + ":" + time.Second.ToString("D2");
+            this.txtnow.Text = this.persianCalendar.GetYear(time) + "/" + this.persianCalendar.GetMonth(time).ToString("D2") + "/" + this.persianCalendar.GetDayOfMonth(time).ToString("D2") + "," + time.Hour.ToString("D2") + ":" + time.Minute.ToString("D2") + ":" + time.Second.ToString("D2");
         }
 
         private void linkLabel3_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
