@@ -138,8 +138,7 @@ namespace ajans_modiriyat
                 // txtqueue and txtnow are compared as text, so this tells future from past only
                 // while both have the same fixed-width "year/month/day,hour:minute:second" layout.
                 // An empty txtqueue sorts first and falls into the "passed" branch.
-                int num = string.Compare(this.txtqueue.Text, this.txtnow.Text);
-                if (num > 0)
+                if (string.Compare(this.txtqueue.Text, this.txtnow.Text) > 0)
                 {
                     // Each label takes one part of the same difference. For example, from
                     // 1392/05/10,08:00:00 to 1392/05/11,09:30:15 the labels read 1, 1, 30 and 15.
@@ -175,7 +174,7 @@ namespace ajans_modiriyat
 
         private void btn_exit_Click(object sender, EventArgs e)
         {
-            base.Close();
+            this.Close();
             login login = new login();
             login.Show();
         }
